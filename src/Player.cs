@@ -1,0 +1,41 @@
+using UnityEngine;
+using UnityEngine.Networking;
+
+public class Player : NetworkBehaviour {
+
+	// Use this for initialization
+	private Animator anim;
+	public Camera cam;
+	void Start () {
+		anim = GetComponent<Animator>();
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// Runs every frame on copies not owned here, and Update continues below, so local input
+		// still sets parameters on their disabled animator.
+		if(!isLocalPlayer){
+			loseControl();
+		}
+		float vspeed = Input.GetAxis ("Vertical");
+		print (vspeed+string.Empty);
+		anim.SetFloat ("front", vspeed);
+		if (Input.GetMouseButtonDown (0)) {
+			print ("zuojian");
+			anim.SetBool ("show", true);
+		}
+		if (Input.GetMouseButtonDown (1)) {
+			print ("youjian");
+			anim.SetBool ("show", false);
+		}
+		
+	}
+	/// <summary>
+	/// Needs anim set by Start and cam assigned in the Inspector.
+	/// </summary>
+	private void loseControl(){
+		anim.enabled = false;
+		cam.enabled = false;
+	}
+}
