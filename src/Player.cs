@@ -13,10 +13,9 @@ public class Player : NetworkBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Runs every frame on copies not owned here, and Update continues below, so local input
-		// still sets parameters on their disabled animator.
 		if(!isLocalPlayer){
 			loseControl();
+			return;
 		}
 		float vspeed = Input.GetAxis ("Vertical");
 		print (vspeed+string.Empty);
