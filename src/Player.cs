@@ -18,7 +18,7 @@ public class Player : NetworkBehaviour {
 			return;
 		}
 		float vspeed = Input.GetAxis ("Vertical");
-		print (vspeed+string.Empty);
+		print (vspeed+"");
 		anim.SetFloat ("front", vspeed);
 		if (Input.GetMouseButtonDown (0)) {
 			print ("zuojian");
